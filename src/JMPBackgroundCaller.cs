@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+
+namespace JMPbackgroundcaller
+{
+    class JMPbackgroundcaller
+    {
+        static void Main(string[] args)
+        {
+
+
+            if (args.Length != 1)
+            {
+                Console.WriteLine("Usage: JMPbackground.exe FILEPATH");
+                return;
+            }
+
+
+            // The application is created before the file check, so a missing file still starts a
+            // hidden instance.
+            JMP.Application JMPobject = new JMP.ApplicationClass();
+            JMPobject.Visible = false;
+
+            string pathString = Directory.GetCurrentDirectory();
+            string filename = args[0];
+            // The argument is always joined to the current directory, so only names relative to it
+            // resolve.
+            if(! File.Exists(pathString + "\\" + filename))
+            {
+                Console.WriteLine("Error, file not found: " + pathString + "\\" + filename);
+                return;
+            }
+
+            Console.WriteLine("Running: " + pathString + "\\" + filename);
+                
+            JMPobject.RunJSLFile(pathString + "\\" + filename);
+     }
+
+
+    }
+}
