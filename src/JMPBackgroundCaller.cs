@@ -23,8 +23,12 @@ namespace JMPbackgroundcaller
 
             string pathString = Directory.GetCurrentDirectory();
             string filename = args[0];
-            // The argument is always joined to the current directory, so only names relative to it
-            // resolve.
+            // A relative name is joined to the current directory, an absolute path to its own folder.
+            if (Path.IsPathRooted(filename))
+            {
+                pathString = Path.GetDirectoryName(filename);
+                filename = Path.GetFileName(filename);
+            }
             if(! File.Exists(pathString + "\\" + filename))
             {
                 Console.WriteLine("Error, file not found: " + pathString + "\\" + filename);

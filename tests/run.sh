@@ -8,8 +8,10 @@ pass=0 fail=0
 check() {
     if [ "$1" = "$2" ]; then pass=$((pass+1)); else fail=$((fail+1)); echo "FAIL: got '$1'"; fi
 }
-check "$(mono "$exe" script.jsl)" "Running: $PWD\\script.jsl
+ran="Running: $PWD\\script.jsl
 Print(\"hi\");"
+check "$(mono "$exe" script.jsl)" "$ran"
+check "$(mono "$exe" "$PWD/script.jsl")" "$ran"
 check "$(mono "$exe")" "Usage: JMPbackground.exe FILEPATH"
 check "$(mono "$exe" none.jsl)" "Error, file not found: $PWD\\none.jsl"
 echo "$pass passed, $fail failed"
